@@ -119,14 +119,21 @@ public class FormDockCanvas : WeifenLuo.WinFormsUI.Docking.DockContent
 		pictureBoxCanvas.Refresh();
 		// The overlay is rebuilt on every redraw with no transform. DrawController gets the shift
 		// and zoom and does the mapping itself.
+		pictureBoxEditor.Size = pictureBoxCanvas.Size;
+		pictureBoxEditor.Location = pictureBoxCanvas.Location;
 		Bitmap mybmp = new Bitmap(pictureBoxEditor.Width,pictureBoxEditor.Height);
 		pictureBoxEditor.Image = mybmp;
 		g_cad = Graphics.FromImage(pictureBoxEditor.Image);
-		pictureBoxEditor.Size = pictureBoxCanvas.Size;
-		pictureBoxEditor.Location = pictureBoxCanvas.Location;
 		pictureBoxEditor.Refresh();
 		g_cad.Clear(Color.Transparent);
-
+		DrawCad(g_cad);
+	}
+	/// <summary>
+	/// Draws the placed items on g_cad, a graphics on the overlay bitmap, then shows the overlay.
+	/// The placement modes also call it to keep the items under their outline while dragging.
+	/// </summary>
+	public void DrawCad(Graphics g_cad)
+	{
 		DrawController dc = new DrawController();
 		dc.GraphicsTarget = g_cad;
 		dc.ShiftX = mat.OffsetX;
@@ -148,6 +155,8 @@ public class FormDockCanvas : WeifenLuo.WinFormsUI.Docking.DockContent
 			MouseDownFlg_MOVE = true;
 		}
 		if(e.Button == MouseButtons.Left){
+			// Focus lets the canvas take Escape and the wheel, which Mono sends to the focused control.
+			pictureBoxCanvas.Focus();
 			frmMain.CurrentMode.Event_MouseDown(e.X,e.Y);
 		}
 	}
@@ -309,6 +318,7 @@ public class FormDockCanvas : WeifenLuo.WinFormsUI.Docking.DockContent
 		this.Controls.Add(this.panel1);
 		this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 		this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+		this.KeyPreview = true;
 		this.Name = "FormDockCanvas";
 		this.Text = "エディタ";
 		this.Load += new System.EventHandler(this.FormDockCanvas_Load);

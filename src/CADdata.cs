@@ -173,9 +173,9 @@ class ExportKiCad
 		  Console.WriteLine(sfd.FileName);
 			try{
 				// Encoding.Default is the system ANSI code page, not UTF-8.
-				StreamWriter sw = new StreamWriter(sfd.FileName,false,System.Text.Encoding.Default);
-				sw.Write(OutputText);
-				sw.Close();
+				using(StreamWriter sw = new StreamWriter(sfd.FileName,false,System.Text.Encoding.Default)){
+					sw.Write(OutputText);
+				}
 			}catch{
 				MessageBox.Show("ファイルに保存できませんでした。","ファイル書き出しエラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
@@ -255,9 +255,9 @@ class ExportText{
 		if(sfd.ShowDialog()==DialogResult.OK){
 		  Console.WriteLine(sfd.FileName);
 			try{
-				StreamWriter sw = new StreamWriter(sfd.FileName,false,System.Text.Encoding.Default);
-				sw.Write(OutputText);
-				sw.Close();
+				using(StreamWriter sw = new StreamWriter(sfd.FileName,false,System.Text.Encoding.Default)){
+					sw.Write(OutputText);
+				}
 			}catch{
 				MessageBox.Show("ファイルに保存できませんでした。","ファイル書き出しエラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}

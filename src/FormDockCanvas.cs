@@ -82,7 +82,9 @@ public class FormDockCanvas : WeifenLuo.WinFormsUI.Docking.DockContent
 		// A minimised window has zero size, and a Bitmap cannot be created at that size.
 		if( pictureBoxCanvas.Height < 1 || pictureBoxCanvas.Width  < 1 ) return;
 		System.Drawing.Bitmap mybmp = new System.Drawing.Bitmap(pictureBoxCanvas.Width,pictureBoxCanvas.Height);
+		Image oldbmp = pictureBoxCanvas.Image;
 		pictureBoxCanvas.Image = mybmp;
+		if( oldbmp != null ){ oldbmp.Dispose(); }
 		g_img = Graphics.FromImage(pictureBoxCanvas.Image);
 		// Set Transformation Matrix
 		if( mat != null ){
@@ -122,7 +124,10 @@ public class FormDockCanvas : WeifenLuo.WinFormsUI.Docking.DockContent
 		pictureBoxEditor.Size = pictureBoxCanvas.Size;
 		pictureBoxEditor.Location = pictureBoxCanvas.Location;
 		Bitmap mybmp = new Bitmap(pictureBoxEditor.Width,pictureBoxEditor.Height);
+		if( g_cad != null ){ g_cad.Dispose(); }
+		Image oldbmp = pictureBoxEditor.Image;
 		pictureBoxEditor.Image = mybmp;
+		if( oldbmp != null ){ oldbmp.Dispose(); }
 		g_cad = Graphics.FromImage(pictureBoxEditor.Image);
 		pictureBoxEditor.Refresh();
 		g_cad.Clear(Color.Transparent);

@@ -177,16 +177,16 @@ public class FormDockCanvas : WeifenLuo.WinFormsUI.Docking.DockContent
 		}
 	// 座標計算
 	double ImageX,ImageY;
-	double AtmosX,AtmosY;
+	double RealX,RealY;
 	// Inverse of mat: offset 50, zoom 2 and e.X 150 give image x 50.
 	ImageX = (  e.X - mat.OffsetX) /   mat.Elements[0];
 	ImageY = (  e.Y - mat.OffsetY) /   mat.Elements[0];
 	String str_coord = "画像座標系=( " + ImageX.ToString("F2") + " , " + ImageY.ToString("F2")+ " )[pix]  /  Zoom = " + mat.Elements[0].ToString("F2");
 	frmMain.toolStripStatusLabel_IMGCOORD.Text = str_coord;
 
-	AtmosX = (ImageX -  frmMain.dockImage.ZeroX)/frmMain.dockImage.CalibFactor;
-	AtmosY = (ImageY - frmMain.dockImage.ZeroY)/frmMain.dockImage.CalibFactor;
-	str_coord = "キャリブレーション座標系=( " + AtmosX.ToString("F2") + " , " +AtmosY.ToString("F2")+ " )[mm]";
+	RealX = (ImageX -  frmMain.dockImage.ZeroX)/frmMain.dockImage.CalibFactor;
+	RealY = (ImageY - frmMain.dockImage.ZeroY)/frmMain.dockImage.CalibFactor;
+	str_coord = "キャリブレーション座標系=( " + RealX.ToString("F2") + " , " +RealY.ToString("F2")+ " )[mm]";
 	frmMain.toolStripStatusLabel_ATCOORD.Text = str_coord;
 
 	// Passes a Graphics on the overlay bitmap so the current mode can draw while the left button

@@ -261,7 +261,7 @@ namespace CQFootprintEditor
             this.buttonAddPad2PT.Size = new System.Drawing.Size(40, 40);
             this.buttonAddPad2PT.TabIndex = 2;
             this.buttonAddPad2PT.UseVisualStyleBackColor = true;
-            this.buttonAddPad2PT.Click += new System.EventHandler(this.buttonAddPad_Click);
+            this.buttonAddPad2PT.Click += new System.EventHandler(this.buttonAddPad2PT_Click);
             // 
             // buttonAddPadCenter
             // 

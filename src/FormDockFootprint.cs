@@ -149,7 +149,7 @@ namespace CQFootprintEditor
             frmMain.CurrentMode.SetMode(ModeControl.MODE.MODE_NOTHING);
         }
 
-        private void buttonAddPad_Click(object sender, EventArgs e)
+        private void buttonAddPad2PT_Click(object sender, EventArgs e)
         {
             frmMain.CurrentMode.SetMode(ModeControl.MODE.MODE_PADPLACE_2POINT);
         }

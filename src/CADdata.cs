@@ -101,7 +101,6 @@ class ExportKiCad
 	string PartsName = "";
 	public ExportKiCad(string partsName)
 	{
-		OutputText = "";
 		PartsName = partsName;
 		OutputText = "(module " + partsName + "(layer F.Cu)(tedit 58FDB72E)\r\n";
 		OutputText +="  (fp_text reference X** (at 0 0.5)(layer F.SilkS) hide\r\n";
@@ -135,11 +134,8 @@ class ExportKiCad
 		}
 	}
 	public void AddCirclePad(PAD_CIRCLE pad){
-		double x,y;
-		x = pad.X;
-		y = pad.Y;
-		string str_x = ((x-frmMain.dockImage.ZeroX)/frmMain.dockImage.CalibFactor).ToString();
-		string str_y = ((y-frmMain.dockImage.ZeroY)/frmMain.dockImage.CalibFactor).ToString();
+		string str_x = ((pad.X-frmMain.dockImage.ZeroX)/frmMain.dockImage.CalibFactor).ToString();
+		string str_y = ((pad.Y-frmMain.dockImage.ZeroY)/frmMain.dockImage.CalibFactor).ToString();
 		string str_dia = (pad.Dia/frmMain.dockImage.CalibFactor).ToString();
 		string PinNumber = pad.PinNumber;
 		string drill = "0";
@@ -219,11 +215,8 @@ class ExportText{
 			+ "\t" + str_dia_x + "\t" + str_dia_y + "\t" + drill + "\t" + drilldia + "\r\n";
 	}
 	public void AddCirclePad(PAD_CIRCLE pad){
-		double x,y;
-		x = pad.X;
-		y = pad.Y;
-		string str_x = ((x-frmMain.dockImage.ZeroX)/frmMain.dockImage.CalibFactor).ToString();
-		string str_y = ((y-frmMain.dockImage.ZeroY)/frmMain.dockImage.CalibFactor).ToString();
+		string str_x = ((pad.X-frmMain.dockImage.ZeroX)/frmMain.dockImage.CalibFactor).ToString();
+		string str_y = ((pad.Y-frmMain.dockImage.ZeroY)/frmMain.dockImage.CalibFactor).ToString();
 		string str_dia = (pad.Dia/frmMain.dockImage.CalibFactor).ToString();
 		string PinNumber = pad.PinNumber;
 		string drill = "0";

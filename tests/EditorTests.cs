@@ -10,7 +10,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// The jobs of the editor, driven through the window as the program joins it: the canvas gets its
+// What the editor does, driven through the window as the program joins it: the canvas gets its
 // mouse events raised, buttons and menu entries are clicked, and dialogs are answered from a timer.
 public class EditorTests : IDisposable
 {
@@ -106,7 +106,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job01_StartJoinsTheWindowAndItsPanels()
+    public void StartJoinsTheWindowAndItsPanels()
     {
         Assert.True(frmMain.Visible);
         Assert.NotNull(frmMain.Cad);
@@ -119,7 +119,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job02_OpenedPictureIsShownWithPanAndZoomReset()
+    public void OpenedPictureIsShownWithPanAndZoomReset()
     {
         ZoomAndPan();
         Bitmap picture = new Bitmap(40, 30);
@@ -133,7 +133,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job03_PanZoomAndStatusBarCoordinates()
+    public void PanZoomAndStatusBarCoordinates()
     {
         Calibrate(50, 20, 10);
         ZoomAndPan();
@@ -152,7 +152,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job04_GridSnapFollowsOriginAndScale()
+    public void GridSnapFollowsOriginAndScale()
     {
         Calibrate(3, 1, 10);
         frmMain.dockImage.numericUpDownRealGridSizeX.Value = 1m;
@@ -169,7 +169,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job05_RectPadByTwoCorners()
+    public void RectPadByTwoCorners()
     {
         ZoomAndPan();
         Find<Button>(frmMain.dockFootprint, "buttonAddPad2PT").PerformClick();
@@ -184,7 +184,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job06_RectPadByCentreAndTypedSizeSnapsToGrid()
+    public void RectPadByCentreAndTypedSizeSnapsToGrid()
     {
         Calibrate(5, 5, 10);
         frmMain.dockImage.numericUpDownRealGridSizeX.Value = 1m;
@@ -202,7 +202,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job07_RoundPadByTwoEndsOfADiameter()
+    public void RoundPadByTwoEndsOfADiameter()
     {
         ZoomAndPan();
         Find<Button>(frmMain.dockFootprint, "buttonAddPadCircle2PT").PerformClick();
@@ -214,7 +214,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job08_RoundPadByCentreAndTypedDiameter()
+    public void RoundPadByCentreAndTypedDiameter()
     {
         Calibrate(0, 0, 10);
         ZoomAndPan();
@@ -229,7 +229,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job09_DrillHoleByCentreAndDiameterInMm()
+    public void DrillHoleByCentreAndDiameterInMm()
     {
         Calibrate(0, 0, 10);
         ZoomAndPan();
@@ -243,7 +243,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job10_NothingIsPlacedOutsideAPlacementOrByAPan()
+    public void NothingIsPlacedOutsideAPlacementOrByAPan()
     {
         Find<Button>(frmMain.dockFootprint, "buttonAddPad2PT").PerformClick();
         // The canvas sends the release of a middle-button pan to the mode too.
@@ -282,7 +282,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job11_EditStoresTheTypedValuesInPlace()
+    public void EditStoresTheTypedValuesInPlace()
     {
         Calibrate(0, 0, 10);
         PAD_RECT pad = new PAD_RECT();
@@ -301,7 +301,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job12_DeleteRemovesTheSelectedRowOfTheSelectedTab()
+    public void DeleteRemovesTheSelectedRowOfTheSelectedTab()
     {
         for (int i = 1; i <= 3; i++)
         {
@@ -363,7 +363,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job13_ExportKiCadModule()
+    public void ExportKiCadModule()
     {
         string[] lines = Export(1, ".kicad_mod").Split(new[] { "\r\n" }, StringSplitOptions.None);
         Assert.Equal("(module TestPart(layer F.Cu)(tedit 58FDB72E)", lines[0]);
@@ -374,7 +374,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void Job14_ExportTabSeparatedText()
+    public void ExportTabSeparatedText()
     {
         Assert.Equal("[TestPart]\r\n"
             + "RECTPAD\t1\t2\t0.5\t2\t2\t1\t0.8\r\n"
